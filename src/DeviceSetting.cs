@@ -278,9 +278,7 @@ namespace LoRaSoftware
         /// <summary>
         /// Returns true when any input is invalid, so callers treat false as "ok". The result is
         /// also stored in flag_error, which gates tim_scan_Tick. Emptiness is checked for all
-        /// fields first, and ranges only when none is empty, because int.Parse throws on an empty
-        /// string. int.Parse can still throw, for example on text containing '.', which the
-        /// KeyPress filters allow. The TextChanged handlers catch that.
+        /// fields first, and ranges only when none is empty, so an empty field gets its own error.
         /// </summary>
         private bool MAIN_checkparameter()
         {
@@ -310,23 +308,22 @@ namespace LoRaSoftware
             }
             if (!flag)
             {
-                var quantity = int.Parse(this.tb_quantity.Text);
-                var slaveid = int.Parse(this.tb_slaveid.Text);
-                var startaddress = int.Parse(this.tb_startaddr.Text);
+                // TryParse fails on text such as "1.5", which the KeyPress filters allow; such text
+                // gets the field's range error.
                 // Slave ID 0 passes here. DEVICE_Showerror reports code 31 for that case instead.
-                if (slaveid < 0 || slaveid > 255)
+                if (!int.TryParse(this.tb_slaveid.Text, out int slaveid) || slaveid < 0 || slaveid > 255)
                 {
                     errorProvider1.SetError(this.tb_slaveid, string.Format("Slave id can be only in range 1 - 255 or 0 is close"));
                     flag = true;
                 }
-                if (startaddress < 0 || startaddress > 65535)
+                if (!int.TryParse(this.tb_startaddr.Text, out int startaddress) || startaddress < 0 || startaddress > 65535)
                 {
                     errorProvider1.SetError(this.tb_startaddr, string.Format("Start Address can be only in range 0 - 65535"));
                     flag = true;
                 }
                 // 12 is the number of register rows on the panel, so quantity can never exceed the
                 // rows available.
-                if (quantity < 1 || quantity > 12)
+                if (!int.TryParse(this.tb_quantity.Text, out int quantity) || quantity < 1 || quantity > 12)
                 {
                     errorProvider1.SetError(this.tb_quantity, string.Format("Quantity can be only in range 1 - 12"));
                     flag = true;
@@ -378,22 +375,30 @@ namespace LoRaSoftware
                     });
                 }
             }
+            // The user may be typing in these boxes: dropping a leading zero must not move the
+            // caret to the start, so it keeps its distance from the end of the text.
             tb_startaddr.Invoke((MethodInvoker)delegate ()
             {
+                var fromend = tb_startaddr.Text.Length - tb_startaddr.SelectionStart;
                 tb_startaddr.Text = (startaddr).ToString();
+                tb_startaddr.Select(Math.Max(0, tb_startaddr.Text.Length - fromend), tb_startaddr.SelectionLength);
             });
             tb_quantity.Invoke((MethodInvoker)delegate ()
             {
+                var fromend = tb_quantity.Text.Length - tb_quantity.SelectionStart;
                 tb_quantity.Text = (quantity).ToString();
+                tb_quantity.Select(Math.Max(0, tb_quantity.Text.Length - fromend), tb_quantity.SelectionLength);
             });
             tb_slaveid.Invoke((MethodInvoker)delegate ()
             {
+                var fromend = tb_slaveid.Text.Length - tb_slaveid.SelectionStart;
                 tb_slaveid.Text = (slaveid).ToString();
+                tb_slaveid.Select(Math.Max(0, tb_slaveid.Text.Length - fromend), tb_slaveid.SelectionLength);
             });
         }
 
         /// <summary>
-        /// Each edit revalidates and redraws the rows at once. A parse exception is written to the
+        /// Each edit revalidates and redraws the rows at once. An exception is written to the
         /// console rather than propagated out of the event.
         /// </summary>
         private void tb_quantity_TextChanged(object sender, EventArgs e)

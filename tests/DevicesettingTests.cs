@@ -108,6 +108,13 @@ namespace DeviceSetting.Tests
                 box.Text = good;
                 Assert.False(this.device.flag_error);
             }
+
+            var typed = (TextBox)this.Child("tb_startaddr");
+            typed.Text = "0";
+            typed.Select(1, 0);
+            typed.SelectedText = "1";
+            typed.SelectedText = "2";
+            Assert.Equal("12", typed.Text);
         }
 
         [Fact]
@@ -146,6 +153,10 @@ namespace DeviceSetting.Tests
             Assert.All(inputs, box => Assert.True(box.Enabled));
 
             this.SetValidInput();
+            this.device.slaveidText = "1.5";
+            ((Button)button).PerformClick();
+            Assert.Equal("Start Scan", button.Text);
+            this.device.slaveidText = "1";
             ((Button)button).PerformClick();
             Assert.Equal("Stop Scan", button.Text);
             Assert.All(inputs, box => Assert.False(box.Enabled));
