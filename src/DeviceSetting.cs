@@ -501,9 +501,7 @@ namespace LoRaSoftware
         {
             if (!Scan_stat)
             {
-                var flag = false;
-                flag = this.MAIN_checkparameter();
-                if (!flag)
+                if (!this.MAIN_checkparameter())
                 {
                     Scan_stat = true;
                     this.tim_scan.Enabled = true;
